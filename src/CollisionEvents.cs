@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CollisionEvents : MonoBehaviour
+{
+    public GameObject shadow;
+}
