@@ -15,12 +15,17 @@ public static class Eruption
         return volcano;
     }
 
-    public static void Main()
+    public static void Erupt(TriggerVolcano volcano)
     {
-        IEnumerator eruption = SetUp().triggerVolcano();
+        IEnumerator eruption = volcano.triggerVolcano();
         while (eruption.MoveNext())
         {
         }
+    }
+
+    public static void Main()
+    {
+        Erupt(SetUp());
         foreach (GameObject spawned in GameObject.scene)
         {
             System.Console.WriteLine(spawned.transform.position);
