@@ -31,13 +31,13 @@ public class TriggerVolcano : MonoBehaviour
         int numMeteors = Random.Range(minMeteors, maxMeteors + 1);
         for (int i = numMeteors; i > 0; i--)
         {
-            GameObject m = Instantiate(volcanoSphere, new Vector3(Random.Range(-radius, radius), Random.Range(minSpawnHeight, maxSpawnHeight), Random.Range(-radius, radius)), Quaternion.identity);
+            GameObject meteor = Instantiate(volcanoSphere, new Vector3(Random.Range(-radius, radius), Random.Range(minSpawnHeight, maxSpawnHeight), Random.Range(-radius, radius)), Quaternion.identity);
             // Shadow sits at fixed ground height 0.95 directly under the rock's spawn x and z.
-            GameObject s = Instantiate(volcanoShadow, new Vector3(m.transform.position.x, 0.95f, m.transform.position.z), Quaternion.identity);
+            GameObject shadow = Instantiate(volcanoShadow, new Vector3(meteor.transform.position.x, 0.95f, meteor.transform.position.z), Quaternion.identity);
             // The volcanoSphere prefab must carry CollisionEvents and a Rigidbody, or these
             // lookups throw.
-            m.GetComponent<CollisionEvents>().shadow = s;
-            m.GetComponent<Rigidbody>().AddRelativeForce(0, Random.Range(minMeteorDownForce, maxMeteorDownForce), 0);
+            meteor.GetComponent<CollisionEvents>().shadow = shadow;
+            meteor.GetComponent<Rigidbody>().AddRelativeForce(0, Random.Range(minMeteorDownForce, maxMeteorDownForce), 0);
         }
         // Zero-second wait just ends the coroutine after one frame step.
         yield return new WaitForSeconds(0.0f);
